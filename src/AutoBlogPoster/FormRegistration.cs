@@ -31,10 +31,7 @@ System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.A
             SiteLinks.IsLicensed = true;
             System.Windows.Forms.MessageBox.Show("Thank you for licensing! Enjoy", "Validation performed",
 System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-            // Writes under SOFTWARE\appdir, which only TrialVerify.TrialValidate creates; if that
-            // subkey is absent, OpenSubKey returns null and this line throws after the success
-            // message.
-            Registry.CurrentUser.OpenSubKey("SOFTWARE", true).OpenSubKey(TrialVerify.appdir, true).SetValue("key", textBoxLicense.Text);
+            Registry.CurrentUser.OpenSubKey("SOFTWARE", true).CreateSubKey(TrialVerify.appdir).SetValue("key", textBoxLicense.Text);
             
             Close();
         }
